@@ -1,5 +1,4 @@
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Mvvm.Controller;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Infrastructure.Shared;
 

@@ -1,4 +1,5 @@
-using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Keys;
+using CYLATRO.Identity.Abstractions;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.Docking;
 
 namespace CYLATRO.Wawi.Kundenverwaltung.Contracts

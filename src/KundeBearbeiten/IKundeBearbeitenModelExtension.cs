@@ -1,4 +1,4 @@
-using CYLATRO.Wawi.Kundenverwaltung.Core.Contracts.Common;
+using CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten.ChangeSet;
 using CYLATRO.Wawi.Kundenverwaltung.Core.Contracts.TransferObjects;
 using System.Threading.Tasks;
 
