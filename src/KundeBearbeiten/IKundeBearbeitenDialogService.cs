@@ -1,6 +1,5 @@
 using CYLATRO.Data.Contracts.Keys;
 using System.Threading.Tasks;
-using CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten;
 
 namespace CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten;
 

@@ -1,5 +1,3 @@
-using CYLATRO.Wawi.Kundenverwaltung.Contracts.Docking;
-
 namespace CYLATRO.Wawi.Kundenverwaltung.Contracts.KundenDetails
 {
     public class ContainerIds
